@@ -35,9 +35,9 @@ public class MainMenu : MonoBehaviour
   {
     // Layout is authored for an 800x480 screen; scaling GUI.matrix per axis stretches it to any
     // size, e.g. 1600x960 gives 2x both ways.
-    float num = (float) UnityEngine.Screen.width / 800f;
-    float num2 = (float) UnityEngine.Screen.height / 480f;
-    GUI.matrix = Matrix4x4.TRS(new Vector3((float) 0, (float) 0, (float) 0), Quaternion.identity, new Vector3(num, num2, (float) 1));
+    float scaleX = Screen.width / 800f;
+    float scaleY = Screen.height / 480f;
+    GUI.matrix = Matrix4x4.TRS(new Vector3(0, 0, 0), Quaternion.identity, new Vector3(scaleX, scaleY, 1));
     // RepeatButton fires on every frame it is held, so Play and Exit react on press rather than
     // release.
     if (GUI.RepeatButton(new Rect((float) 10, (float) 120, (float) 230, (float) 80), string.Empty, this.play))
